@@ -1,0 +1,257 @@
+using UnityEngine;
+
+/// <summary>
+/// Works like the other level scripts, using the tags ending in 2 and the table myshit18. The
+/// static fields are shared between instances.
+/// </summary>
+public class Textcolorandtextchangelevel182 : MonoBehaviour {
+
+
+	public static int randomnumbersforcube2;
+	public static int randomnumbersfortargetring2;
+
+	public static int randomnumbersforcolorsforcube2;
+	public static int randomnumbersforcolorsfortargetrings2;
+	public static Color cubecolor2;
+	public static Color ringcolor2;
+	public static GameObject mycubewithtext2;
+	public static GameObject mycube2;
+	public static GameObject Targetring2;
+	public static TextMesh mycubetext2;
+	public static Renderer mycuberenderer2;
+	public static string textformycube2;
+	public static GameObject targetringtext2;
+	public static TextMesh mytargetringtrext2;
+	public static Renderer mytargetringrenderer2;
+	public static string textfortargetring2;
+
+	// Use this for initialization
+	void Start () 
+	{
+		getcolorandtext2 ();
+
+	}
+	void getcolorandtext2()
+	{
+
+		// This is called every frame, so the lookups repeat each time. Missing tags leave the
+		// previous components cached.
+		mycubewithtext2 = GameObject.FindGameObjectWithTag ("Mycubetext2");
+		mycube2 = GameObject.FindGameObjectWithTag ("Mycube2");
+
+
+
+
+
+		if (mycubewithtext2 != null) {
+			mycubetext2 = mycubewithtext2.GetComponent<TextMesh> ();
+			textformycube2 = mycubetext2.text;
+
+
+		}
+		if (mycube2 != null) {
+			mycuberenderer2 = mycube2.GetComponent<Renderer> ();
+
+		}
+
+
+		targetringtext2 = GameObject.FindGameObjectWithTag ("Targetringtext2");
+		Targetring2 = GameObject.FindGameObjectWithTag ("Targetring2");
+
+		if (Targetring2 != null) {
+			
+			mytargetringrenderer2 = Targetring2.GetComponent<Renderer> ();
+
+
+		}
+
+
+	
+		if  (targetringtext2  != null) {
+			mytargetringtrext2 = targetringtext2 .GetComponent<TextMesh> ();
+			textfortargetring2 = mytargetringtrext2.text;
+		}
+
+
+	}
+
+
+
+
+	// Update is called once per frame
+	void Update()
+	{
+
+		getcolorandtext2 ();
+
+
+
+		if (mycubetext2 != null) {
+			// The index is 0 until the first touch and 1 to 11 afterwards. myshit18 needs at least
+			// 12 entries.
+			mycubetext2.text = Arraysandshit.myshit18[randomnumbersforcube2].ToString();
+
+
+
+		}
+		if (mytargetringtrext2 != null)
+		{
+			mytargetringtrext2.text = Arraysandshit.myshit18[randomnumbersfortargetring2].ToString();
+
+		}
+
+
+
+
+		if (mycuberenderer2 != null) {
+			// At 0, before any touch, this goes to default and leaves the colour untouched.
+			switch (randomnumbersforcolorsforcube2) {
+			case 1:
+
+				mycuberenderer2.material.SetColor ("_EmissionColor", colorrutrun (mycube2, Color.red));
+
+				break;
+			case 2:
+
+				mycuberenderer2.material.SetColor ("_EmissionColor", colorrutrun (mycube2, Color.blue));
+
+				break;
+			case 3:
+
+				mycuberenderer2.material.SetColor ("_EmissionColor", colorrutrun (mycube2, Color.yellow));
+
+				break;
+			case 4:
+				mycuberenderer2.material.SetColor ("_EmissionColor", colorrutrun (mycube2, Color.cyan));
+
+				break;
+			case 5:
+				mycuberenderer2.material.SetColor ("_EmissionColor", colorrutrun (mycube2, Color.white));
+
+				break;
+			case 6:
+
+				mycuberenderer2.material.SetColor ("_EmissionColor", colorrutrun (mycube2, Color.green));
+
+
+				break;
+			case 7:
+
+				mycuberenderer2.material.SetColor ("_EmissionColor", colorrutrun (mycube2, Color.blue));
+
+
+				break;
+			case 8:
+				mycuberenderer2.material.SetColor ("_EmissionColor", colorrutrun (mycube2, Color.magenta));
+
+				break;	
+
+			case 9:
+				mycuberenderer2.material.SetColor ("_EmissionColor", colorrutrun (mycube2, Color.red));
+
+				break;
+			case 10:
+				mycuberenderer2.material.SetColor ("_EmissionColor", colorrutrun (mycube2, Color.yellow));
+
+				break;
+			default:
+
+				break;
+			}
+		}
+
+
+
+
+
+
+
+		if (mytargetringrenderer2 != null) {
+			switch (randomnumbersforcolorsfortargetrings2) {
+
+
+
+			case 1:
+			
+				mytargetringrenderer2.material.SetColor ("_EmissionColor", colorrutrun (Targetring2, Color.red));
+
+			
+				break;
+
+			case 2:
+				mytargetringrenderer2.material.SetColor ("_EmissionColor", colorrutrun (Targetring2, Color.blue));
+				break;
+			
+			case 3:
+				mytargetringrenderer2.material.SetColor ("_EmissionColor", colorrutrun (Targetring2, Color.yellow));
+				break;
+			
+			case 4:
+				mytargetringrenderer2.material.SetColor ("_EmissionColor", colorrutrun (Targetring2, Color.cyan));
+				break;
+			
+			case 5:
+				mytargetringrenderer2.material.SetColor ("_EmissionColor", colorrutrun (Targetring2, Color.white));
+				break;
+			
+			case 6:
+				mytargetringrenderer2.material.SetColor ("_EmissionColor", colorrutrun (Targetring2, Color.green));
+				break;
+			
+			case 7:
+				mytargetringrenderer2.material.SetColor ("_EmissionColor", colorrutrun (Targetring2, Color.blue));
+				break;
+			
+			case 8:
+				mytargetringrenderer2.material.SetColor ("_EmissionColor", colorrutrun (Targetring2, Color.magenta));
+				break;
+			
+			case 9:
+				mytargetringrenderer2.material.SetColor ("_EmissionColor", colorrutrun (Targetring2, Color.red));
+				break;
+			
+			case 10:
+				mytargetringrenderer2.material.SetColor ("_EmissionColor", colorrutrun (Targetring2, Color.yellow));
+				break;
+			
+			default:
+
+				break;
+			}
+		}
+
+	}
+	/// <summary>
+	/// Writes the colour to the material's base colour and returns it for emission, so the two
+	/// always match. .material makes a per-renderer copy.
+	/// </summary>
+	public Color colorrutrun(GameObject mygameobject,Color name)
+
+		{
+		Color meinehautfarbe=mygameobject.GetComponent<Renderer> ().material.color = name;
+
+		return meinehautfarbe;
+		}
+
+
+
+
+	void OnCollisionEnter(Collision col)
+	{
+		if (col.gameObject.tag == "Maincharacter") 
+		{
+
+			// The integer range excludes 12, giving 1 to 11.
+			randomnumbersforcube2 = Random.Range(1,12);
+			randomnumbersfortargetring2 = Random.Range (1,12);
+
+
+			// This gives 1 to 9, so case 10 is never chosen.
+			randomnumbersforcolorsforcube2 = Random.Range(1,10);
+			randomnumbersforcolorsfortargetrings2 = Random.Range (1,10);
+
+		}
+	}
+
+
+}
