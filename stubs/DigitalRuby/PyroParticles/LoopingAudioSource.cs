@@ -12,7 +12,7 @@ namespace DigitalRuby.PyroParticles
     {
         public AudioSource AudioSource { get; private set; }
         readonly float startTime, stopTime, fullVolume;
-        float target;
+        float from, to, fadeTime, fadeLeft;
 
         public LoopingAudioSource(MonoBehaviour script, AudioSource audioSource, float startTime, float stopTime)
         {
@@ -24,32 +24,36 @@ namespace DigitalRuby.PyroParticles
 
         public void Play()
         {
-            target = fullVolume;
             AudioSource.volume = 0;
             AudioSource.loop = true;
             AudioSource.Play();
+            Fade(fullVolume, startTime);
         }
 
         public void Stop()
         {
-            target = 0;
+            Fade(0, stopTime);
+        }
+
+        void Fade(float volume, float seconds)
+        {
+            (from, to, fadeTime, fadeLeft) = (AudioSource.volume, volume, seconds, seconds);
         }
 
         public void Update()
         {
-            if (!AudioSource.isPlaying)
+            if (!AudioSource.isPlaying || fadeLeft <= 0)
             {
                 return;
             }
-            if (AudioSource.volume < target)
+            fadeLeft -= Time.deltaTime;
+            // Less than half a frame left counts as done.
+            if (fadeLeft < Time.deltaTime / 2)
             {
-                AudioSource.volume = System.Math.Min(target, AudioSource.volume + fullVolume * Time.deltaTime / startTime);
+                fadeLeft = 0;
             }
-            else if (AudioSource.volume > target)
-            {
-                AudioSource.volume = System.Math.Max(target, AudioSource.volume - fullVolume * Time.deltaTime / stopTime);
-            }
-            if (target == 0 && AudioSource.volume == 0)
+            AudioSource.volume = to + (from - to) * fadeLeft / fadeTime;
+            if (fadeLeft == 0 && to == 0)
             {
                 AudioSource.Stop();
             }
