@@ -59,7 +59,7 @@ namespace UnityEngine
     {
         internal Vector3 force;
         public Vector3 velocity { get; set; }
-        public float mass { get; set; } = 1f;
+        internal float mass = 1f;
         /// <summary>The force acts over the next fixed step.</summary>
         public void AddForce(Vector3 force, ForceMode mode = ForceMode.Force) => this.force += force;
 

@@ -208,7 +208,7 @@ namespace UnityEngine
         public static RuntimePlatform platform => RuntimePlatform.Android;
     }
 
-    public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+    public enum TouchPhase { Began, Moved, Ended }
 
     public enum KeyCode { Space }
 

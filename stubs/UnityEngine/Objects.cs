@@ -30,19 +30,18 @@ namespace UnityEngine
         public static void Destroy(Object obj, float seconds) => Host.DestroyAfter(obj, seconds);
 
         /// <summary>Clones a GameObject, with its children and components, into the scene.</summary>
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+        public static GameObject Instantiate(GameObject original, Vector3 position, Quaternion rotation)
         {
-            var source = original as GameObject ?? (original as Component).gameObject;
             var map = new Dictionary<object, object>();
-            var clone = source.CloneTree(null, map);
-            clone.name = source.name + "(Clone)";
+            var clone = original.CloneTree(null, map);
+            clone.name = original.name + "(Clone)";
             clone.transform.position = position;
             clone.transform.rotation = rotation;
             foreach (var component in map.Values.OfType<Component>())
                 foreach (var field in Host.FieldsOf(component.GetType()))
                     if (field.GetValue(component) is object value && map.TryGetValue(value, out var copy))
                         field.SetValue(component, copy);
-            return (T)map[original];
+            return clone;
         }
     }
 
@@ -62,7 +61,6 @@ namespace UnityEngine
             Host.objects.Add(this);
         }
 
-        public bool activeSelf => active;
         public bool activeInHierarchy => active && !destroyed && (transform.parent is null || transform.parent.gameObject.activeInHierarchy);
         public void SetActive(bool value) => active = value;
 
@@ -164,8 +162,8 @@ namespace UnityEngine
     {
         Transform parentTransform;
         internal readonly List<Transform> children = new List<Transform>();
-        public Vector3 localPosition { get; set; }
-        public Quaternion localRotation { get; set; } = Quaternion.identity;
+        internal Vector3 localPosition { get; set; }
+        internal Quaternion localRotation { get; set; } = Quaternion.identity;
         public Vector3 localScale { get; set; } = Vector3.one;
 
         /// <summary>Setting the parent keeps the world position and rotation.</summary>
