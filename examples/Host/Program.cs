@@ -76,8 +76,10 @@ var points = Place("Points", "intscore", 90, -80).AddComponent<TextMesh>();
 var best = Place("Best", "highscore", 100, -80).AddComponent<TextMesh>();
 
 string Label(string tag) => GameObject.FindGameObjectWithTag(tag)?.GetComponentInChildren<TextMesh>().text;
+(string name, Color colour)[] named = { ("red", Color.red), ("blue", Color.blue), ("yellow", Color.yellow), ("cyan", Color.cyan), ("white", Color.white), ("green", Color.green), ("magenta", Color.magenta) };
 Color Colour(string tag) => GameObject.FindGameObjectWithTag(tag).GetComponent<Renderer>().material.color;
-string Show(string tag) => GameObject.FindGameObjectWithTag(tag) == null ? "gone" : $"{Label(tag),-4} {Colour(tag),-7}";
+string ColourName(string tag) => named.FirstOrDefault(n => n.colour == Colour(tag)).name ?? Colour(tag).ToString();
+string Show(string tag) => GameObject.FindGameObjectWithTag(tag) == null ? "gone" : $"{Label(tag),-4} {ColourName(tag),-7}";
 void PrintAll()
 {
     for (int k = 1; k <= 5; k++)

@@ -19,7 +19,6 @@ namespace UnityEngine
         public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0);
         internal N.Vector3 N => new N.Vector3(x, y, z);
         internal static Vector3 From(N.Vector3 v) => new Vector3(v.X, v.Y, v.Z);
-        public override string ToString() => $"({x:0.00}, {y:0.00}, {z:0.00})";
     }
 
     public struct Vector2
@@ -59,12 +58,7 @@ namespace UnityEngine
         public static bool operator !=(Color x, Color y) => !(x == y);
         public override bool Equals(object o) => o is Color c && this == c;
         public override int GetHashCode() => (r, g, b, a).GetHashCode();
-        public override string ToString()
-        {
-            foreach (var (name, c) in new[] { ("red", red), ("green", green), ("blue", blue), ("white", white), ("cyan", cyan), ("magenta", magenta), ("yellow", yellow), ("grey", grey) })
-                if (c == this) return name;
-            return $"RGBA({r:0.000}, {g:0.000}, {b:0.000}, {a:0.000})";
-        }
+        public override string ToString() => $"RGBA({r:0.000}, {g:0.000}, {b:0.000}, {a:0.000})";
     }
 
     public struct Ray

@@ -23,7 +23,6 @@ namespace UnityEngine
         public static implicit operator bool(Object o) => o != null;
         public override bool Equals(object other) => other is Object o ? this == o : other is null && this == null;
         public override int GetHashCode() => RuntimeHelpers.GetHashCode(this);
-        public override string ToString() => name;
 
         /// <summary>The object goes at the end of this frame.</summary>
         public static void Destroy(Object obj) => Host.DestroyAfter(obj, 0);
