@@ -72,7 +72,7 @@ namespace UnityEngine
             foreach (var s in Running()) Send(s, "Update");
 
             frame++;
-            foreach (var t in timers.Where(t => t.due <= time + 1e-6).ToList())
+            foreach (var t in timers.Where(t => Due(t.due)).ToList())
             {
                 timers.Remove(t);
                 if (t.owner == null) continue;
@@ -80,7 +80,7 @@ namespace UnityEngine
                 if (t.repeat >= 0) { t.due += t.repeat; timers.Add(t); }
                 Send(t.owner, t.method);
             }
-            foreach (var d in doomed.Where(d => d.due <= time + 1e-6).ToList())
+            foreach (var d in doomed.Where(d => Due(d.due)).ToList())
             {
                 doomed.Remove(d);
                 Remove(d.obj);
@@ -95,6 +95,8 @@ namespace UnityEngine
             }
             Input.Clear();
         }
+
+        static bool Due(double due) => due <= time + 1e-6;
 
         static IEnumerable<Component> Live() => objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components).ToList();
         static List<MonoBehaviour> Running() => Live().OfType<MonoBehaviour>().Where(s => s.started && s.enabled).ToList();
@@ -141,11 +143,13 @@ namespace UnityEngine
             }
             if (method == null) return;
             try { method.Invoke(script, method.GetParameters().Length == 1 ? new[] { argument } : null); }
-            catch (TargetInvocationException e)
-            {
-                Errors.Add(e.InnerException);
-                Console.WriteLine($"{e.InnerException.GetType().Name} in {script.GetType().Name}.{message}: {e.InnerException.Message}");
-            }
+            catch (TargetInvocationException e) { Report(e.InnerException, $"{script.GetType().Name}.{message}"); }
+        }
+
+        static void Report(Exception e, string where)
+        {
+            Errors.Add(e);
+            Console.WriteLine($"{e.GetType().Name} in {where}: {e.Message}");
         }
 
         internal static void Schedule(MonoBehaviour owner, string method, float delay, float repeat) =>
@@ -155,7 +159,7 @@ namespace UnityEngine
         {
             bool more;
             try { more = routine.MoveNext(); }
-            catch (Exception e) { Errors.Add(e); Console.WriteLine($"{e.GetType().Name} in {owner.GetType().Name}: {e.Message}"); return; }
+            catch (Exception e) { Report(e, owner.GetType().Name); return; }
             if (more)
                 timers.Add(new Timer { owner = owner, routine = routine, due = time + (routine.Current is WaitForSeconds w ? w.seconds : FrameTime) });
         }
