@@ -90,6 +90,11 @@ void Finger(float x, float z, TouchPhase phase, float dx = 0, float dz = 0)
     Host.Touch(new Touch { position = new Vector2(x, z), deltaPosition = new Vector2(dx, dz), phase = phase });
     Host.Step();
 }
+void TapShuffle()
+{
+    Finger(0, -40, TouchPhase.Began);
+    Host.Step();
+}
 void Drag(float x, float z, float toX, float toZ, int steps)
 {
     Finger(x, z, TouchPhase.Began);
@@ -105,8 +110,7 @@ Console.WriteLine($"best score so far: {best.text}");
 PrintAll();
 
 Console.WriteLine("tap the shuffle cube");
-Finger(0, -40, TouchPhase.Began);
-Host.Step();
+TapShuffle();
 Console.WriteLine(shuffleSound.isPlaying ? "  (the shuffle sound plays)" : "  (no sound)");
 PrintAll();
 
@@ -123,8 +127,7 @@ for (int tries = 1; tries <= 50 && match == 0; tries++)
     match = Enumerable.Range(1, 5).FirstOrDefault(k => Label("Mycube" + k) == Label("Targetring" + k) && Colour("Mycube" + k) == Colour("Targetring" + k));
     if (match == 0)
     {
-        Finger(0, -40, TouchPhase.Began);
-        Host.Step();
+        TapShuffle();
     }
 }
 Console.WriteLine($"cube {match} matches its ring:");
