@@ -95,22 +95,22 @@ public class TouchRandomizerLevel4 : MonoBehaviour {
 						
 						
 						
-						Textcolorandtextchangelevel444.randomnumbersforcube4 =  UnityEngine.Random.Range (TextIndexMinLevel4,TextIndexMaxLevel4);
+						Textcolorandtextchangelevel44.randomnumbersforcube4 =  UnityEngine.Random.Range (TextIndexMinLevel4,TextIndexMaxLevel4);
 						
-						Textcolorandtextchangelevel444.randomnumbersfortargetring4 = UnityEngine.Random.Range(TextIndexMinLevel4,TextIndexMaxLevel4);
+						Textcolorandtextchangelevel44.randomnumbersfortargetring4 = UnityEngine.Random.Range(TextIndexMinLevel4,TextIndexMaxLevel4);
 						
-						Textcolorandtextchangelevel444.randomnumbersforcolorsforcube4 = UnityEngine.Random.Range(ColorIndexMinLevel4,ColorIndexMaxLevel4);
+						Textcolorandtextchangelevel44.randomnumbersforcolorsforcube4 = UnityEngine.Random.Range(ColorIndexMinLevel4,ColorIndexMaxLevel4);
 						
-						Textcolorandtextchangelevel444.randomnumbersforcolorsfortargetrings4 = UnityEngine.Random.Range(ColorIndexMinLevel4,ColorIndexMaxLevel4);
+						Textcolorandtextchangelevel44.randomnumbersforcolorsfortargetrings4 = UnityEngine.Random.Range(ColorIndexMinLevel4,ColorIndexMaxLevel4);
 						
 						
-						Textcolorandtextchangelevel445.randomnumbersforcube5 =  UnityEngine.Random.Range (TextIndexMinLevel4,TextIndexMaxLevel4);
+						Textcolorandtextchangelevel45.randomnumbersforcube5 =  UnityEngine.Random.Range (TextIndexMinLevel4,TextIndexMaxLevel4);
 						
-						Textcolorandtextchangelevel445.randomnumbersfortargetring5 = UnityEngine.Random.Range(TextIndexMinLevel4,TextIndexMaxLevel4);
+						Textcolorandtextchangelevel45.randomnumbersfortargetring5 = UnityEngine.Random.Range(TextIndexMinLevel4,TextIndexMaxLevel4);
 						
-						Textcolorandtextchangelevel445.randomnumbersforcolorsforcube5 = UnityEngine.Random.Range(ColorIndexMinLevel4,ColorIndexMaxLevel4);
+						Textcolorandtextchangelevel45.randomnumbersforcolorsforcube5 = UnityEngine.Random.Range(ColorIndexMinLevel4,ColorIndexMaxLevel4);
 						
-						Textcolorandtextchangelevel445.randomnumbersforcolorsfortargetrings5 = UnityEngine.Random.Range(ColorIndexMinLevel4,ColorIndexMaxLevel4);
+						Textcolorandtextchangelevel45.randomnumbersforcolorsfortargetrings5 = UnityEngine.Random.Range(ColorIndexMinLevel4,ColorIndexMaxLevel4);
 						
 		
 		// Needs an AudioSource on this object, or this call throws.

@@ -25,6 +25,7 @@ namespace Game.Tests
         public void ShuffleTapRollsTheLevelOrWakesTheCharacter()
         {
             Testcolorandtextchangelevel51.randomnumbersforcube1 = Textcolorandtextchangelevel55.randomnumbersforcolorsfortargetrings5 = -1;
+            Textcolorandtextchangelevel44.randomnumbersforcube4 = Textcolorandtextchangelevel45.randomnumbersforcolorsfortargetrings5 = -1;
             Camera();
             Box("Fetchcube", "Fetchcubetext", "Untagged", 0, 0);
             Box("Floor tile", "Untagged", "Untagged", 10, 0);
@@ -35,6 +36,8 @@ namespace Game.Tests
             var sound = controller.AddComponent<AudioSource>();
             var touch = controller.AddComponent<TouchCubeLevel5Controller>();
             (touch.CubeRingMin, touch.CubeRingMax, touch.ColorMin, touch.ColorMax) = (3, 6, 2, 4);
+            var level4 = controller.AddComponent<TouchRandomizerLevel4>();
+            (level4.TextIndexMinLevel4, level4.TextIndexMaxLevel4, level4.ColorIndexMinLevel4, level4.ColorIndexMaxLevel4) = (3, 6, 2, 4);
             Host.Step();
 
             var before = Level5();
@@ -47,6 +50,8 @@ namespace Game.Tests
             Assert.True(sound.isPlaying);
             Assert.All(Level5().Take(10), v => Assert.InRange(v, 3, 5));
             Assert.All(Level5().Skip(10), v => Assert.InRange(v, 200, 300));
+            Assert.InRange(Textcolorandtextchangelevel44.randomnumbersforcube4, 3, 5);
+            Assert.InRange(Textcolorandtextchangelevel45.randomnumbersforcolorsfortargetrings5, 2, 3);
             Assert.False(walk.enabled);
 
             Tap(10, 0);
