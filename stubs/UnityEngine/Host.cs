@@ -32,9 +32,18 @@ namespace UnityEngine
         static readonly HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
         static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 
-        /// <summary>Empties the scene and the engine's own state; the game's statics stay, as in Unity.</summary>
+        static Host() => AppDomain.CurrentDomain.ProcessExit += (sender, e) => Quit();
+
+        /// <summary>The game quits: as Unity does, the preferences it holds are written.</summary>
+        static void Quit()
+        {
+            if (PlayerPrefs.values != null) PlayerPrefs.Save();
+        }
+
+        /// <summary>Ends the run as a quit does, then empties the scene and the engine's own state; the game's statics stay, as in Unity.</summary>
         public static void Reset()
         {
+            Quit();
             foreach (var o in objects.ToList()) Remove(o);
             frame = 0;
             sceneToLoad = null;

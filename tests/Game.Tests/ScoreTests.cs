@@ -57,6 +57,12 @@ namespace Game.Tests
             Obj("Initial").AddComponent<initialscore>();
             Host.Step();
             Assert.Equal(("8", "8", 8), (best.text, start.text, PlayerPrefs.GetInt("highscore")));
+
+            Host.Reset();
+            start = Text("intscore");
+            Obj("Initial").AddComponent<initialscore>();
+            Host.Step();
+            Assert.Equal("8", start.text);
         }
 
         [Fact]
