@@ -44,13 +44,11 @@ namespace UnityEngine
         public static void Reset()
         {
             Quit();
-            foreach (var o in objects.ToList()) Remove(o);
+            ClearScene();
             frame = 0;
             sceneToLoad = null;
             activeScene = 0;
-            timers.Clear();
             doomed.Clear();
-            touching.Clear();
             Errors.Clear();
             Input.Clear();
             Input.axes.Clear();
@@ -97,12 +95,18 @@ namespace UnityEngine
             if (sceneToLoad is int scene)
             {
                 sceneToLoad = null;
-                foreach (var o in objects.ToList()) Remove(o);
-                timers.Clear();
-                touching.Clear();
+                ClearScene();
                 activeScene = scene;
             }
             Input.Clear();
+        }
+
+        /// <summary>Every object of the scene goes, with its pending invokes, coroutines and contacts.</summary>
+        static void ClearScene()
+        {
+            foreach (var o in objects.ToList()) Remove(o);
+            timers.Clear();
+            touching.Clear();
         }
 
         static bool Due(double due) => due <= time + 1e-6;

@@ -133,12 +133,19 @@ namespace Game.Tests
             Assert.True(sparkle.isPlaying && sound.GetComponent<AudioSource>().isPlaying);
         }
 
-        /// <summary>A main sphere rolls through the miss zone at the back.</summary>
-        static void Miss()
+        /// <summary>A main sphere rolling towards the miss zone at the back.</summary>
+        static GameObject RollingSphere()
         {
             var sphere = Obj("Mainsphere", "mainsphere", 0, 0, 20);
             sphere.AddComponent<Collider>();
             sphere.AddComponent<Rigidbody>().velocity = new Vector3(0, 0, -150);
+            return sphere;
+        }
+
+        /// <summary>A main sphere rolls through the miss zone.</summary>
+        static void Miss()
+        {
+            RollingSphere();
             Host.Run(0.3f);
         }
 
@@ -162,9 +169,7 @@ namespace Game.Tests
         {
             (rewardsadd.isadshown, scenechangeontap.istaptrue) = (false, true);
             var (zone, error, lives) = SphereGame();
-            var sphere = Obj("Mainsphere", "mainsphere", 0, 0, 20);
-            sphere.AddComponent<Collider>();
-            sphere.AddComponent<Rigidbody>().velocity = new Vector3(0, 0, -150);
+            var sphere = RollingSphere();
             Host.Run(0.1f);
             Assert.Equal(Color.red, zone.GetComponent<Renderer>().material.color);
             Assert.True(error.isPlaying);

@@ -20,7 +20,6 @@ namespace Game.Tests
             Assert.Equal(("42", "42"), (points.text, best.text));
 
             Host.Reset();
-            PlayerPrefs.FilePath = prefs;
             points = Text("intscore");
             best = Text("highscore");
             Obj("Score").AddComponent<scorecountdown>();
