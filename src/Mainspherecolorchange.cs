@@ -62,7 +62,7 @@ public class Mainspherecolorchange : MonoBehaviour
             mymainsphererenderer = mainsphere.GetComponent<Renderer>();
 
         }
-        if (mainsphere != null)
+        if (mainspheretext != null)
         {
             mymainspheretext = mainspheretext.GetComponent<TextMesh>();
         }
