@@ -15,6 +15,7 @@ public class Matchanddestroy : MonoBehaviour
     public GameObject matchaudio;
 
     public bool isspheredestroyed;
+    private static GameObject scoredsphere;
     // Use this for initialization
     void Start()
     {
@@ -36,10 +37,11 @@ public class Matchanddestroy : MonoBehaviour
 
         // OnTriggerStay runs every physics step while overlapping, so a match made by tapping
         // mid-overlap still counts.
-        if (bigsphere.GetComponent<Renderer>().material.GetColor("_Color") == mainsphere.GetComponent<Renderer>().material.GetColor("_Color") && mainsphere.GetComponentInChildren<TextMesh>().text == bigsphere.GetComponentInChildren<TextMesh>().text)
+        if (mainsphere != scoredsphere && bigsphere.GetComponent<Renderer>().material.GetColor("_Color") == mainsphere.GetComponent<Renderer>().material.GetColor("_Color") && mainsphere.GetComponentInChildren<TextMesh>().text == bigsphere.GetComponentInChildren<TextMesh>().text)
         {
             matchaudiosound.Play();
             // Destroy takes effect at the end of the frame, so the lines below still run.
+            scoredsphere = mainsphere;
             Destroy(mainsphere);
             ParticleSystem chari = sparkle.GetComponent<ParticleSystem>();
             chari.Play();
@@ -55,10 +57,11 @@ public class Matchanddestroy : MonoBehaviour
     {
         // This check repeats on leaving the trigger, so a match made at the last moment still
         // scores.
-        if (bigsphere.GetComponent<Renderer>().material.GetColor("_Color") == mainsphere.GetComponent<Renderer>().material.GetColor("_Color") && mainsphere.GetComponentInChildren<TextMesh>().text == bigsphere.GetComponentInChildren<TextMesh>().text)
+        if (mainsphere != scoredsphere && bigsphere.GetComponent<Renderer>().material.GetColor("_Color") == mainsphere.GetComponent<Renderer>().material.GetColor("_Color") && mainsphere.GetComponentInChildren<TextMesh>().text == bigsphere.GetComponentInChildren<TextMesh>().text)
         {
             matchaudiosound.Play();
 
+            scoredsphere = mainsphere;
             Destroy(mainsphere);
             scorecountdown.points++;
             finalscore.finalscores++;
