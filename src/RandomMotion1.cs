@@ -74,24 +74,23 @@ public class RandomMotion1 : MonoBehaviour {
 
 		for(int ie=0; ie< indexpoisonring; ie++)
 		{
-		 	// For ie below 4 this picks an index from ie to 3, so the scene needs at least four
-		 	// Poisonring objects.
-		 	int randompoisonring= Random.Range(ie,4);
+		 	// Picks an index from 0 to indexpoisonring-1, so any Poisonring object can be chosen.
+		 	int randompoisonring= Random.Range(0,indexpoisonring);
 			myarraypoisonring[randompoisonring].GetComponent<Rigidbody>().AddForce(randomforceforpoisonring * new Vector3(ForceX,0f, ForceZ));
 		}
 
         
 		for(int ik=0; ik< indexcubes; ik++)
 		{
-		 	// Range(0, ik) yields 0 to ik-1, and 0 when ik is 0, so index 4 is never picked.
-		 	int randomcubes= Random.Range(0,ik);
+		 	// Range(0, indexcubes) yields 0 to indexcubes-1, so every cube can be picked.
+		 	int randomcubes= Random.Range(0,indexcubes);
 			myarraycubes[randomcubes].GetComponent<Rigidbody>().AddForce(randomforceforcubes * new Vector3(ForceX,0f, ForceZ));
 		}
 
 
 		for(int ir=0; ir < indextargetrings; ir++)
 		{
-		 	int randomtargetring= Random.Range(0,ir);
+		 	int randomtargetring= Random.Range(0,indextargetrings);
 			myarraytargetrings[randomtargetring].GetComponent<Rigidbody>().AddForce(randomforcefortargetring * new Vector3(ForceX,0f, ForceZ));
 		}
 		
