@@ -147,5 +147,6 @@ namespace UnityEngine
         public static Camera main => GameObject.FindGameObjectWithTag("MainCamera")?.GetComponent<Camera>();
         public Ray ScreenPointToRay(Vector3 pos) => new Ray(ScreenToWorldPoint(pos), new Vector3(0, -1, 0));
         public Vector3 ScreenToWorldPoint(Vector3 pos) => new Vector3(pos.x, transform.position.y - pos.z, pos.y);
+        public Vector3 WorldToScreenPoint(Vector3 pos) => new Vector3(pos.x, pos.z, transform.position.y - pos.y);
     }
 }
