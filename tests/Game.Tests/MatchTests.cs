@@ -112,6 +112,7 @@ namespace Game.Tests
         {
             var big = Looking(Box("Bigsphere", "Bigsphere", "bigspheretext", 50, 50), Color.red, "3");
             var main = Looking(Box("Mainsphere", "mainsphere", "mainspheretext", 0, 0), Color.red, "2");
+            Obj("Next sphere").AddComponent<Collider>();
             var zone = Obj("Match zone", "Untagged", 0, 0, 0, 10);
             zone.AddComponent<Collider>().isTrigger = true;
             var sparkle = Obj("Sparkle").AddComponent<ParticleSystem>();
@@ -131,6 +132,9 @@ namespace Game.Tests
             Assert.True(main == null);
             Assert.Equal((1, 1), (scorecountdown.points, finalscore.finalscores));
             Assert.True(sparkle.isPlaying && sound.GetComponent<AudioSource>().isPlaying);
+            Host.Run(0.1f);
+            Assert.Equal((1, 1), (scorecountdown.points, finalscore.finalscores));
+            Assert.Empty(Host.Errors);
         }
 
         /// <summary>A main sphere rolling towards the miss zone at the back.</summary>
