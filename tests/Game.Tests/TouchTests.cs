@@ -138,9 +138,11 @@ namespace Game.Tests
             var motion = Obj("Motion").AddComponent<RandomMotion1>();
             (motion.randomforceforpoisonring, motion.randomforceforcubes, motion.randomforcefortargetring) = (50, 50, 50);
             Host.Run(1);
-            Assert.All(bodies.Take(4), b => Assert.NotEqual(0f, b.GetComponent<Rigidbody>().velocity.x));
+            Assert.All(bodies, b => Assert.NotEqual(0f, b.GetComponent<Rigidbody>().velocity.x));
             Assert.NotEqual(20f, bodies[4].transform.position.z);
             Assert.NotEqual(40f, bodies[9].transform.position.z);
+            Object.Destroy(bodies[0]);
+            Host.Run(0.1f);
             Assert.Empty(Host.Errors);
         }
 
