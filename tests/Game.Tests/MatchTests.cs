@@ -81,6 +81,9 @@ namespace Game.Tests
             Color[] table = { default, Color.red, Color.blue, Color.yellow };
             Assert.Equal(table[Mainspherecolorchange.randomnumbersforcolorsformainsphere], main.GetComponent<Renderer>().material.color);
             Assert.Equal(newarrays.myshit1[Mainspherecolorchange.randomnumberstextformainsphere], main.GetComponentInChildren<TextMesh>().text);
+            Object.Destroy(main.GetComponentInChildren<TextMesh>().gameObject);
+            Host.Step();
+            Host.Step();
             Assert.Empty(Host.Errors);
         }
 
