@@ -46,7 +46,7 @@ public class touchanddrag5 : MonoBehaviour
 						hitscubeaudio.Play();
 						gameobjecttodrag = hits.collider.gameObject;
 						gocenter = gameobjecttodrag.transform.position;
-						touchposition = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+						touchposition = Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, Camera.main.WorldToScreenPoint(gocenter).z));
 						// Keeping the grab offset stops the cube jumping so its centre sits under
 						// the finger.
 						offset = touchposition-gocenter;
@@ -59,7 +59,7 @@ public class touchanddrag5 : MonoBehaviour
 			case TouchPhase.Moved:
 				if(draggingmode)
 				{
-					touchposition = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+					touchposition = Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, Camera.main.WorldToScreenPoint(gocenter).z));
 					newgocenter = touchposition - offset;
 					// Y stays at the pickup height; only X and Z follow the finger.
 					gameobjecttodrag.transform.position = new Vector3 (newgocenter.x,gocenter.y,newgocenter.z);
