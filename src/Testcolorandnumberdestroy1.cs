@@ -120,6 +120,7 @@ public class Testcolorandnumberdestroy1 : MonoBehaviour
 				{   
 					shotgunblast.Play();
 					Destroy (y.gameObject);
+					myrealcubes1 [i] = null;
 					// After the ring is destroyed, the lookups by the Targetring1 tag return null.
 					// Later calls to colorcheck2 or textcheck then throw.
 					Destroy (thistargetring1);

@@ -96,6 +96,7 @@ public class Testcolorandnumberdestroy2 : MonoBehaviour
 					// Points are added twice on a match, so the total gain ranges from 2 to 1998.
 					scorecountdown.points+= Random.Range(1,1000);
 					Destroy (y.gameObject);
+					myrealcubes2 [i] = null;
 					Destroy (thistargetring2);
 					ParticleSystem sparkly = sparkle.GetComponent<ParticleSystem>();
 					sparkly.Play(); //play the particle system (explosion, quads, sparkle)

@@ -111,6 +111,7 @@ public class Testcolorandnumberdestroy3 : MonoBehaviour
 					// Scoring happens twice per match, for a gain of 2 to 1998 points.
 					scorecountdown.points+= Random.Range(1,1000);
 					Destroy (y.gameObject);
+					myrealcubes3 [i] = null;
 					// Once this is destroyed, the Targetring3 lookups return null, and any later
 					// trigger check on this ring throws.
 					Destroy (thistargetring3);

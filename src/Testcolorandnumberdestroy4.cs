@@ -96,6 +96,7 @@ public class Testcolorandnumberdestroy4 : MonoBehaviour
 					// With the second addition below, one match is worth 2 to 1998 points.
 					scorecountdown.points+= Random.Range(1,1000);
 					Destroy (y.gameObject);
+					myrealcubes4 [i] = null;
 					// Later lookups for Targetring4 return null, so any further trigger checks
 					// against this ring throw.
 					Destroy (thistargetring4);

@@ -99,6 +99,7 @@ public class Testcolorandnumberdestroy5 : MonoBehaviour
 					// A single 1 to 999 point gain per match.
 					scorecountdown.points+= Random.Range(1,1000);
 					Destroy (y.gameObject);
+					myrealcubes5 [i] = null;
 					// Once this is destroyed, the Targetring5 lookups return null and later checks
 					// against this ring throw.
 					Destroy (thistargetring5);
