@@ -2952,8 +2952,8 @@ public class Testcolorandtextchange1: MonoBehaviour
   /// </summary>
   public Color colorrutrun(GameObject mygameobject, Color name)
   {
-    // An assignment expression yields the assigned value, so yuppp always equals name.
-    Color yuppp = mygameobject.GetComponent<Renderer>().material.color = name;
-    return yuppp;
+    // An assignment expression yields the assigned value, so mycolor always equals name.
+    Color mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+    return mycolor;
   }
 }//class end

@@ -252,8 +252,8 @@ public class Testcolorandtextchangelevel161 : MonoBehaviour {
 	/// throws.
 	/// </summary>
 	public Color colorrutrun(GameObject mygameobject, Color name){
-		Color ssfs = mygameobject.GetComponent<Renderer>().material.color = name;
-		return ssfs;
+		Color mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+		return mycolor;
 	}
 
 	void OnCollisionEnter(Collision col) {

@@ -294,8 +294,8 @@ public class Testcolorandtextchangelevel411 : MonoBehaviour
 	/// </summary>
 	public Color colorrutrun(GameObject mygameobject, Color name)
 	{
-		Color TValue =  mygameobject.GetComponent<Renderer>().material.color = name;
-		return TValue;
+		Color mycolor =  mygameobject.GetComponent<Renderer>().material.color = name;
+		return mycolor;
 	}
 	
 	

@@ -178,8 +178,8 @@ public class Testcolorandtextchangelevel421 : MonoBehaviour {
 	/// </summary>
 	public Color colorrutrun(GameObject mygameobject, Color name)
 	{
-		Color some = mygameobject.GetComponent<Renderer>().material.color = name;
-		return some;
+		Color mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+		return mycolor;
 	}
 
 	public static int r;

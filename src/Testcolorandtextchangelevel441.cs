@@ -168,8 +168,8 @@ public class Testcolorandtextchangelevel441 : MonoBehaviour
 	/// </summary>
 	public Color colorrutrun(GameObject mygameobject, Color name)
 	{
-		var go =mygameobject.GetComponent<Renderer>().material.color = name;
-		return go;
+		var mycolor =mygameobject.GetComponent<Renderer>().material.color = name;
+		return mycolor;
 	}
 	
 	void OnCollisionEnter(Collision col)

@@ -228,8 +228,8 @@ public class Testcolorandtextchangelevel51 : MonoBehaviour
           /// </summary>
           public Color colorrutrun(GameObject mygameobject, Color name)   //simple method for changing colors of materials
           {
-           var t1 = mygameobject.GetComponent<Renderer>().material.color = name;
-           return t1;
+           var mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+           return mycolor;
           }
 
 

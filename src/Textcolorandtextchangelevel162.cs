@@ -214,8 +214,8 @@ public class Textcolorandtextchangelevel162 : MonoBehaviour {
 	/// emission call. This throws if the object lacks a Renderer.
 	/// </summary>
 	public Color colorrutrun(GameObject mygameobject, Color name){
-		Color dsdsf = mygameobject.GetComponent<Renderer>().material.color = name;
-		return dsdsf;
+		Color mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+		return mycolor;
 	} //colorrutrun.
 
 	void OnCollisionEnter(Collision col) {

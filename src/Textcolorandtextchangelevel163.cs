@@ -231,8 +231,8 @@ public class Textcolorandtextchangelevel163 : MonoBehaviour {
 	/// Renderer.
 	/// </summary>
 	public Color colorrutrun(GameObject mygameobject, Color name){
-		Color sdsa = mygameobject.GetComponent<Renderer>().material.color = name;
-		return sdsa;
+		Color mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+		return mycolor;
 	}
 
 	void OnCollisionEnter(Collision col) {

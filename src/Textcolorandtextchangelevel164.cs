@@ -224,8 +224,8 @@ public class Textcolorandtextchangelevel164 : MonoBehaviour {
 	/// Renderer.
 	/// </summary>
 	public Color colorrutrun(GameObject mygameobject, Color name){
-		Color sdjjh = mygameobject.GetComponent<Renderer>().material.color = name;
-		return sdjjh;
+		Color mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+		return mycolor;
 	}
 	
 	void OnCollisionEnter(Collision col) {

@@ -186,8 +186,8 @@ public class Textcolorandtextchangelevel333 : MonoBehaviour
     /// </summary>
     public Color colorrutrun(GameObject mygameobject, Color name)
     {
-        Color rundombuggerinmit = mygameobject.GetComponent<Renderer>().material.color = name;
-        return (rundombuggerinmit);
+        Color mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+        return (mycolor);
     }
 
     void OnCollisionEnter(Collision col)

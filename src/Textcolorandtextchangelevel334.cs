@@ -178,8 +178,8 @@ public class Textcolorandtextchangelevel334 : MonoBehaviour
     /// </summary>
     public Color colorrutrun(GameObject mygameobject, Color name)
     {
-        Color rundombuggerinmit = mygameobject.GetComponent<Renderer>().material.color = name;
-        return (rundombuggerinmit);
+        Color mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+        return (mycolor);
     }
 
 

@@ -181,8 +181,8 @@ public class Textcolorandtextchangelevel335 : MonoBehaviour
     /// </summary>
     public Color colorrutrun(GameObject mygameobject, Color name)
     {
-        Color rundombuggerinmit = mygameobject.GetComponent<Renderer>().material.color = name;
-        return (rundombuggerinmit);
+        Color mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+        return (mycolor);
     }
 
     void OnCollisionEnter(Collision col)

@@ -224,8 +224,8 @@ public class Textcolorandtextchangelevel34 : MonoBehaviour
           /// </summary>
           public Color colorrutrun(GameObject mygameobject, Color name)
           {
-           var t4 = mygameobject.GetComponent<Renderer>().material.color = name;
-           return t4;
+           var mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+           return mycolor;
           }
 
 

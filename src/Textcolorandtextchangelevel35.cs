@@ -218,8 +218,8 @@ public class Textcolorandtextchangelevel35 : MonoBehaviour
           /// </summary>
           public Color colorrutrun(GameObject mygameobject, Color name)
           {
-           var t5 = mygameobject.GetComponent<Renderer>().material.color = name;
-           return t5;
+           var mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+           return mycolor;
           }
 
 

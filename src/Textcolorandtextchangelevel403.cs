@@ -288,8 +288,8 @@ public class Textcolorandtextchangelevel403 : MonoBehaviour
 	/// </summary>
 	public Color colorrutrun(GameObject mygameobject, Color name)
 	{
-		Color TValue =  mygameobject.GetComponent<Renderer>().material.color = name;
-		return TValue;
+		Color mycolor =  mygameobject.GetComponent<Renderer>().material.color = name;
+		return mycolor;
 	}
 	
 	

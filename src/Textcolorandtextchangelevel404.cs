@@ -289,8 +289,8 @@ public class Textcolorandtextchangelevel404 : MonoBehaviour
 	/// </summary>
 	public Color colorrutrun(GameObject mygameobject, Color name)
 	{
-		Color TValue =  mygameobject.GetComponent<Renderer>().material.color = name;
-		return TValue;
+		Color mycolor =  mygameobject.GetComponent<Renderer>().material.color = name;
+		return mycolor;
 	}
 	
 	

@@ -296,8 +296,8 @@ public class Textcolorandtextchangelevel405 : MonoBehaviour
 	/// </summary>
 	public Color colorrutrun(GameObject mygameobject, Color name)
 	{
-		Color TValue =  mygameobject.GetComponent<Renderer>().material.color = name;
-		return TValue;
+		Color mycolor =  mygameobject.GetComponent<Renderer>().material.color = name;
+		return mycolor;
 	}
 	
 	

@@ -184,8 +184,8 @@ public class Textcolorandtextchangelevel423 : MonoBehaviour {
 	/// </summary>
 	public Color colorrutrun(GameObject mygameobject, Color name)
 	{
-		Color some = mygameobject.GetComponent<Renderer>().material.color = name;
-		return some;
+		Color mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+		return mycolor;
 	}
 
 	void OnCollisionEnter(Collision col)

@@ -182,8 +182,8 @@ public class Textcolorandtextchangelevel424 : MonoBehaviour {
 	/// </summary>
 	public Color colorrutrun(GameObject mygameobject, Color name)
 	{
-		Color some = mygameobject.GetComponent<Renderer>().material.color = name;
-		return some;
+		Color mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+		return mycolor;
 	}
 
 	void OnCollisionEnter(Collision col)

@@ -201,8 +201,8 @@ public class Textcolorandtextchangelevel52 : MonoBehaviour
           /// </summary>
           public Color colorrutrun(GameObject mygameobject, Color name)    //a simple method for changing colors of materials
           {
-           var t2 = mygameobject.GetComponent<Renderer>().material.color = name;
-           return t2;
+           var mycolor = mygameobject.GetComponent<Renderer>().material.color = name;
+           return mycolor;
           }
 
 
