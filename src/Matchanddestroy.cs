@@ -43,8 +43,8 @@ public class Matchanddestroy : MonoBehaviour
             // Destroy takes effect at the end of the frame, so the lines below still run.
             scoredsphere = mainsphere;
             Destroy(mainsphere);
-            ParticleSystem chari = sparkle.GetComponent<ParticleSystem>();
-            chari.Play();
+            ParticleSystem sparkly = sparkle.GetComponent<ParticleSystem>();
+            sparkly.Play();
 
             // Both the round counter and the final score counter advance together.
             scorecountdown.points++;
@@ -65,9 +65,9 @@ public class Matchanddestroy : MonoBehaviour
             Destroy(mainsphere);
             scorecountdown.points++;
             finalscore.finalscores++;
-            ParticleSystem chari = sparkle.GetComponent<ParticleSystem>();
+            ParticleSystem sparkly = sparkle.GetComponent<ParticleSystem>();
 
-            chari.Play();
+            sparkly.Play();
 
         }
     }
