@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J12 fire effects.</summary>
+    /// <summary>Fire effects.</summary>
     public class FireTests : Scene
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J1 level cubes and rings, J3 word-list levels.</summary>
+    /// <summary>Level cubes and rings, word-list levels.</summary>
     public class LevelTests : Scene
     {
         static string Text(GameObject owner) => owner.GetComponentInChildren<TextMesh>().text;

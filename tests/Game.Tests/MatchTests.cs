@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J4 match at a ring, J5 sphere game.</summary>
+    /// <summary>Match at a ring, sphere game.</summary>
     public class MatchTests : Scene
     {
         static GameObject Looking(GameObject owner, Color colour, string label)

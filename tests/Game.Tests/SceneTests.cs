@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J7 scenes, J8 ads, J10 contact sounds.</summary>
+    /// <summary>Scenes, ads, contact sounds.</summary>
     public class SceneTests : Scene
     {
         static int ActiveScene => SceneManager.GetActiveScene().buildIndex;

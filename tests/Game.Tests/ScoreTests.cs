@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J6 scores.</summary>
+    /// <summary>Scores.</summary>
     public class ScoreTests : Scene
     {
         static TextMesh Text(string tag) => Obj(tag, tag).AddComponent<TextMesh>();

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J2 shuffle tap, J9 movement.</summary>
+    /// <summary>Shuffle tap, movement.</summary>
     public class TouchTests : Scene
     {
         static int[] Level5() => new[]
