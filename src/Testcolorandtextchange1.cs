@@ -20,8 +20,8 @@ public class Testcolorandtextchange1: MonoBehaviour
   /// </summary>
   public static int randomnumbersforcolorsforcube1;//Storing random numbers when randomnumberg function generated so the color is same for cube and text
   /// <summary>
-  /// The ring colour switch uses only values 1 to 10. Any other value makes it rewrite both texts
-  /// from myshit1 instead of colouring the ring.
+  /// The ring colour switch uses only values 1 to 10; any other value leaves the ring colour
+  /// unchanged.
   /// </summary>
   public static int randomnumbersforcolorsfortargetrings1;//storing random numbers for code
   public static Color cubecolor1;
@@ -2923,20 +2923,8 @@ public class Testcolorandtextchange1: MonoBehaviour
 
           mytargetringrenderer1.material.SetColor("_EmissionColor", colorrutrun(Targetring1, Color.yellow));
           break;
-        // When the ring colour number is outside 1 to 10, including 0, this branch does not colour
-        // the ring. Instead it writes the myshit1 entries over both texts, replacing what the
-        // level switch above set earlier in the same frame. It runs only when the ring renderer
-        // was found, so a scene without the ring keeps the level text.
+        // Values outside 1 to 10, including 0, leave the ring colour and both texts as they are.
         default:
-        if (mycubetext1 != null)
-          {
-            mycubetext1.text = Arraysandshit.myshit1[randomnumbersforcube1].ToString();
-          }
-
-          if (mytargetringtrext1 != null)
-          {
-            mytargetringtrext1.text = Arraysandshit.myshit1[randomnumbersfortargetring1].ToString();
-          }
         break;
       }
     }

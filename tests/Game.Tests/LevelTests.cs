@@ -72,6 +72,11 @@ namespace Game.Tests
                 Assert.Equal(list[picks[k]], Text(cubes[k]));
             Assert.Equal(list[Textcolorandtextchange3.randomnumbersfortargetring3], Text(rings[2]));
 
+            loadnextscene.randomshit = 2;
+            Testcolorandtextchange1.randomnumbersforcolorsfortargetrings1 = 0;
+            Host.Step();
+            Assert.Equal((Arraysandshit.myshit2[picks[0]], Arraysandshit.myshit2[Testcolorandtextchange1.randomnumbersfortargetring1]), (Text(cubes[0]), Text(rings[0])));
+
             loadnextscene.randomshit = 0;
             Host.Step();
             for (int k = 0; k < 5; k++)
